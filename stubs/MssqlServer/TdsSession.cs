@@ -9,7 +9,7 @@ public class TdsSession
 {
     const byte PreLogin = 0x12, Login7 = 0x10, SqlBatch = 0x01, Rpc = 0x03;
     const byte Bit = 0x68, Int = 0x26, NVarChar = 0xE7;
-    const byte Done = 0xFD, DoneProc = 0xFE;
+    const byte Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
     // Latin1_General, sort order 52: code page 1252.
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
@@ -96,7 +96,6 @@ public class TdsSession
 
     void Execute(BinaryWriter w, byte[] request, bool rpc)
     {
-        byte done = rpc ? DoneProc : Done;
         try
         {
             var r = new BinaryReader(new MemoryStream(request), Encoding.Unicode);
@@ -124,7 +123,12 @@ public class TdsSession
             lock (db)
             {
                 using var reader = command.ExecuteReader();
-                WriteResult(w, reader, done);
+                // An RPC's count goes with DONEINPROC (more to come), then DONEPROC ends it.
+                WriteResult(w, reader, rpc ? DoneInProc : Done, (ushort)(rpc ? 0x11 : 0x10));
+            }
+            if (rpc)
+            {
+                WriteDone(w, DoneProc, 0, 0, 0);
             }
         }
         catch (Exception e) when (e is SqliteException || e is InvalidDataException || e is EndOfStreamException)
@@ -141,7 +145,7 @@ public class TdsSession
             w.Write((byte)0);
             w.Write((byte)0);
             w.Write(1);
-            WriteDone(w, done, 0x02, 0, 0);
+            WriteDone(w, rpc ? DoneProc : Done, 0x02, 0, 0);
         }
     }
 
@@ -164,11 +168,11 @@ public class TdsSession
         throw new InvalidDataException("The stand-in does not take parameters of TDS type 0x" + type.ToString("X2"));
     }
 
-    static void WriteResult(BinaryWriter w, SqliteDataReader reader, byte done)
+    static void WriteResult(BinaryWriter w, SqliteDataReader reader, byte done, ushort status)
     {
         if (reader.FieldCount == 0)
         {
-            WriteDone(w, done, 0x10, 0, reader.RecordsAffected);
+            WriteDone(w, done, status, 0, reader.RecordsAffected);
             return;
         }
         byte[] types = new byte[reader.FieldCount];
@@ -224,7 +228,7 @@ public class TdsSession
                 }
             }
         }
-        WriteDone(w, done, 0x10, 0xC1, rows);
+        WriteDone(w, done, status, 0xC1, rows);
     }
 
     static void WriteDone(BinaryWriter w, byte token, ushort status, ushort command, long rows)
