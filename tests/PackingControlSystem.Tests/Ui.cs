@@ -90,7 +90,7 @@ namespace PackingControlSystem.Tests
                     top.Close();
                     return;
                 }
-                // The step is counted as taken before it runs, as the modal forms it opens are.
+                // The step counts as taken before it runs: a modal form it opens has the next steps run meanwhile.
                 int step = next++;
                 try
                 {
