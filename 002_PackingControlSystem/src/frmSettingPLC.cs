@@ -200,6 +200,7 @@ namespace PackingControlSystem
         {
             frmInputPassword FIP = new frmInputPassword("");
             FIP.ShowDialog();
+            FIP.Dispose();
             if (blConfirm.Equals(false))
             {
                 txtIPAddress.Focus();
